@@ -1,0 +1,8 @@
+// Stand-in for PlayMaker.
+namespace HutongGames.PlayMaker
+{
+    public class FsmStateAction
+    {
+        public virtual void OnEnter() { }
+    }
+}

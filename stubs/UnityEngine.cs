@@ -1,0 +1,25 @@
+// Stand-in for the Unity engine.
+using System;
+
+namespace UnityEngine
+{
+    public class MonoBehaviour { }
+
+    public static class Debug
+    {
+        public static void Log(object message)
+        {
+            Console.WriteLine(message);
+        }
+    }
+
+    public static class Time
+    {
+        public static float timeScale = 1;
+    }
+
+    public static class Screen
+    {
+        public static int sleepTimeout = -2;
+    }
+}
