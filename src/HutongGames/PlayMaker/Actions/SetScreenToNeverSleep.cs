@@ -4,12 +4,6 @@ namespace HutongGames.PlayMaker.Actions
 {
     public class SetScreenToNeverSleep :FsmStateAction
     {
-
-        public SetScreenToNeverSleep()
-        {
-
-        }
-
         public override void OnEnter()
         {
             // -1 equals SleepTimeout.NeverSleep; it stays in effect after this state exits.

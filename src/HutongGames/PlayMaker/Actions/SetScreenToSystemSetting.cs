@@ -4,8 +4,6 @@ namespace HutongGames.PlayMaker.Actions
 {
     public class SetScreenToSystemSetting : FsmStateAction
     {
-        public SetScreenToSystemSetting() { }
-
         public override void OnEnter()
         {
             // -2 equals SleepTimeout.SystemSetting, undoing NeverSleep set by the other action.
