@@ -6,8 +6,8 @@ namespace HutongGames.PlayMaker.Actions
     {
         public override void OnEnter()
         {
-            // -1 equals SleepTimeout.NeverSleep; it stays in effect after this state exits.
-            Screen.sleepTimeout = -1;
+            // It stays in effect after this state exits.
+            Screen.sleepTimeout = SleepTimeout.NeverSleep;
         }
     }
 }

@@ -6,8 +6,8 @@ namespace HutongGames.PlayMaker.Actions
     {
         public override void OnEnter()
         {
-            // -2 equals SleepTimeout.SystemSetting, undoing NeverSleep set by the other action.
-            Screen.sleepTimeout = -2;
+            // Undoes NeverSleep set by the other action.
+            Screen.sleepTimeout = SleepTimeout.SystemSetting;
         }
     }
 }
